@@ -25,19 +25,18 @@ namespace PromptPanicStudio
 
         private void EditStyleButton_Click(object sender, RoutedEventArgs e)
         {
-            if (StylesListBox.SelectedIndex < 0)
+            var index = StylesListBox.SelectedIndex;
+            if (index < 0)
             {
                 return;
             }
 
-            var index = StylesListBox.SelectedIndex;
             var style = _styles[index];
             var dialog = new CustomStyleDialog(style.Name, isEditMode: true) { Owner = this };
             if (dialog.ShowDialog() == true)
             {
                 // Edit mode hides the description box, so the style keeps its own description.
                 _styles[index] = style with { Name = dialog.StyleName };
-                StylesListBox.SelectedIndex = index;
             }
         }
 
