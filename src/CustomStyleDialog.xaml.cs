@@ -31,7 +31,6 @@ namespace PromptPanicStudio
                 // StyleValue then returns whatever that box holds, which is empty unless set
                 // elsewhere.
                 MainGrid.RowDefinitions[2].Height = new GridLength(0); // Hide value row
-                MainGrid.RowDefinitions[2].Height = new GridLength(0);
                 Height = 200; // Resize window
             }
         }
